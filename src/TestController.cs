@@ -18,7 +18,7 @@ namespace QuaviNia.XTime.Wechat.Tenpay
         }
 
         [HttpPost]
-        [Route("/order")]
+        [Route("order")]
         public async Task<IDictionary<string, string>> CreateOrder(CreateTenPayOrderRequestDto input)
         {
             return await _payAppService.CreateOrderByJsapiAsync(input).ConfigureAwait(false);
