@@ -6,7 +6,7 @@ using Volo.Abp;
 
 namespace QuaviNia.XTime.Wechat.Tenpay
 {
-    [RemoteService(true, Name = "Tenpay")]
+    [RemoteService(Name = "Tenpay")]
     [Area("tenpay")]
     [Route("api/ten-pay/public/pay")]
     public class TestController: TenpayController
